@@ -1,4 +1,3 @@
-using BadAppleResource1;
 using Xunit;
 
 namespace BadAppleResource1.Tests {
