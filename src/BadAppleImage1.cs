@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Resources;
 using System.Reflection;
-using BadAppleResource1.Properties;
 
 namespace BadAppleResource1 {
     public class BadAppleImage1 {
@@ -19,8 +18,7 @@ namespace BadAppleResource1 {
             var key = String.Format("ba_{0:D4}", No);
 
             // Numbers with no stored frame return null.
-            Bitmap bmp = (Bitmap)this.rm.GetObject(key);
-            return bmp;
+            return (Bitmap)this.rm.GetObject(key);
         }
     }
 }
